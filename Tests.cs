@@ -1,4 +1,3 @@
-// One class, as the tests share Console and Ground.
 using UnityEngine;
 using Xunit;
 
@@ -19,8 +18,9 @@ public class Tests
 	[Fact]
 	public void LoopTurnsBackAndNoWaypointsDisables()
 	{
-		var walk = new AI_Cha_Walk { Waypoint = [new(), new() { position = new(1.05f, 0, 0) }] };
-		for (int i = 0; i < 9; i++) walk.FixedUpdate();
+		var walk = new AI_Cha_Walk { Waypoint = [new(), null, new() { position = new(1.05f, 0, 0) }] };
+		for (int i = 0; i < 10; i++) walk.FixedUpdate();
+		walk.OnDrawGizmos();
 		Assert.True(walk.enabled);
 		Assert.Equal(0.5f, walk.transform.position.x, 0.01f);
 		var idle = new AI_Cha_Walk { Waypoint = [] };

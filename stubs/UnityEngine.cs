@@ -35,7 +35,7 @@ public record struct RaycastHit(Vector3 point);
 
 public static class Time
 {
-	public static float deltaTime => 0.02f; // Unity's fixed step
+	public static float deltaTime => 0.02f;
 }
 
 public static class Debug

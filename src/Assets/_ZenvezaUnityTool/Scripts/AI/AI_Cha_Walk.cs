@@ -16,7 +16,7 @@ public class AI_Cha_Walk : MonoBehaviour {
 		public void  OnDrawGizmos (){
 				if(Waypoint.Length > 0){
 					for(int i = 0; i < Waypoint.Length; i++){
-						if(i >= 1){
+						if(i >= 1 && Waypoint[i-1] != null && Waypoint[i] != null){
 							Gizmos.color = new Color(0.6f, 0.6f, 1, 0.7f);
 						    Gizmos.DrawLine(Waypoint[i-1].position, Waypoint[i].position);						
 						}
@@ -24,7 +24,7 @@ public class AI_Cha_Walk : MonoBehaviour {
 				}		
 		}
 		public void  FixedUpdate (){
-				float vDist = Vector3.Distance(transform.position, Waypoint[NextWP].position);
+				float vDist = Waypoint[NextWP] == null ? 0 : Vector3.Distance(transform.position, Waypoint[NextWP].position);
 				if(!(vDist < DistToWP)){
 					transform.LookAt(new Vector3(Waypoint[NextWP].position.x, transform.position.y, Waypoint[NextWP].position.z));
 					transform.Translate(Vector3.forward * Time.deltaTime * Speed, Space.Self);
