@@ -22,7 +22,6 @@ public record struct Vector3(float x, float y, float z)
 {
 	public static Vector3 up => new(0, 1, 0);
 	public static Vector3 forward => new(0, 0, 1);
-	public float this[int index] => index == 0 ? x : index == 1 ? y : z;
 	public static float Distance(Vector3 a, Vector3 b) { var d = a + -b; return MathF.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z); }
 	public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 	public static Vector3 operator -(Vector3 a) => a * -1;

@@ -11,7 +11,7 @@ public class AI_WayPoint : MonoBehaviour
     {
         Gizmos.DrawIcon(transform.position, "../_ZenvezaUnityTool/Resources/WayPoints/WayPoint_T.psd", false);
         Physics.Raycast(transform.position, -Vector3.up, out hit);
-        float vHeightCha = hit.point[1];
+        float vHeightCha = hit.point.y;
         
         if(AutoChaHeightWP)
         {
