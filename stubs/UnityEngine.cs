@@ -29,7 +29,10 @@ public record struct Vector3(float x, float y, float z)
 	public override string ToString() => $"({x + 0:F1}, {y + 0:F1}, {z + 0:F1})";
 }
 
-public record struct Color(float r, float g, float b, float a);
+public record struct Color(float r, float g, float b, float a)
+{
+	public static Color white => new(1, 1, 1, 1);
+}
 public record struct RaycastHit(Vector3 point);
 
 public static class Time

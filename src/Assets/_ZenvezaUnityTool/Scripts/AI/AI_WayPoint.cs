@@ -17,7 +17,7 @@ public class AI_WayPoint : MonoBehaviour
         {
             Gizmos.color = new Color(0, 0, 0, 0.2f);
             Gizmos.DrawRay(transform.position, -Vector3.up*(ChaHeightPivot+vHeightCha));
-            Gizmos.color = new Color(1, 1, 1, 1);
+            Gizmos.color = Color.white;
             Gizmos.DrawRay(transform.position, -Vector3.up*ChaHeightPivot);
             
             transform.position = new Vector3(transform.position.x, ChaHeightPivot+vHeightCha, transform.position.z);
